@@ -17,8 +17,7 @@ namespace MiroLio
             else
                 factory.SetLan(comport);
 
-            SSP1126.PcPos.Infrastructure.ResponseLanguage language = default(SSP1126.PcPos.Infrastructure.ResponseLanguage);
-            factory.Initialization(language, 30, default(SSP1126.PcPos.Infrastructure.AsyncType));
+            factory.Initialization(default(SSP1126.PcPos.Infrastructure.ResponseLanguage), 30, default(SSP1126.PcPos.Infrastructure.AsyncType));
 
             SSP1126.PcPos.Infrastructure.PosResult result = factory.PcStarterPurchase(amount, "", "", "", null, null, null, -1, null, -1);
 
